@@ -1,5 +1,4 @@
 using UnityEngine;
-using staticname = UnityEngine;
 
 public class Movement : MonoBehaviour
 {
