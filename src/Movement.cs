@@ -23,22 +23,22 @@ public class Movement : MonoBehaviour
         {
             // GetKeyDown fires for a single frame, so each press applies one frame of force rather
             // than a held push.
-            GetComponent<Rigidbody2D>().AddForce(new Vector2((force), 0), ForceMode2D.Force);
+            GetComponent<Rigidbody2D>().AddForce(new Vector2(force, 0), ForceMode2D.Force);
             cnt--;
         }
         if (Input.GetKeyDown("a"))
         {
-            GetComponent<Rigidbody2D>().AddForce(new Vector2((-force), 0), ForceMode2D.Force);
+            GetComponent<Rigidbody2D>().AddForce(new Vector2(-force, 0), ForceMode2D.Force);
             cnt--;
         }
         if (Input.GetKeyDown("w"))
         {
-            GetComponent<Rigidbody2D>().AddForce(new Vector2(0, (force)), ForceMode2D.Force);
+            GetComponent<Rigidbody2D>().AddForce(new Vector2(0, force), ForceMode2D.Force);
             cnt--;
         }
         if (Input.GetKeyDown("s"))
         {
-            GetComponent<Rigidbody2D>().AddForce(new Vector2(0, (-force)), ForceMode2D.Force);
+            GetComponent<Rigidbody2D>().AddForce(new Vector2(0, -force), ForceMode2D.Force);
             cnt--;
         }
 
